@@ -426,4 +426,169 @@ namespace RennoRel
             this.m_DevAbandOnCallDelegate = null;
         }
     }
+    /// <summary>
+    /// The control's event dispinterface, which the sink helper implements and whose IID Init asks
+    /// the connection point container for. The DISPIDs follow the order of the sink's methods.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("12272C3E-8B38-4693-A071-AFC914A5A4E4")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DLorviroxusbEvents
+    {
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        void DevKeyPadUse(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        void DevSelectCodec(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        void DevLtn(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        void DevCallARS(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        void DevConnect(short a, string b, string c, string d, string e);
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        void DevHook(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        void DevRecCodec(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        void DevInput(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        void DevCidData(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        void DevBell(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        void DevRecStartEnd(short a, short b);
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        void DevCallTry();
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        void DevCallConnected();
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        void DevPartnerBye();
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        void DevRecStatus(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        void DevPickup();
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        void DevTransfer();
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        void DevRedial(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        void DevDTMFReceiver(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        void DevDND(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        void DevErrorCode(short a, string b);
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        void DevMissedCall(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        void DevCallid(string a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+        void DevBellCnt(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        void DevCallCodec(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+        void DevMicMute(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+        void DevHold(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+        void DevVolume(short a, short b);
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        void DevRejectCall();
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        void DevCallForward(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        void DevCallState(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(32)]
+        void DevFTPInfo(short a, string b, string c);
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        void DevPickupDisable(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        void DevRecPath(short a, string b);
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        void DevUpdateFW(short a);
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        void DevAbandOnCall(short a);
+    }
+    /// <summary>
+    /// One delegate per event, with the parameters of the matching sink method.
+    /// </summary>
+    public delegate void _DLorviroxusbEvents_DevKeyPadUseEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevSelectCodecEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevLtnEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevCallARSEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevConnectEventHandler(short a, string b, string c, string d, string e);
+    public delegate void _DLorviroxusbEvents_DevHookEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevRecCodecEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevInputEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevCidDataEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevBellEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevRecStartEndEventHandler(short a, short b);
+    public delegate void _DLorviroxusbEvents_DevCallTryEventHandler();
+    public delegate void _DLorviroxusbEvents_DevCallConnectedEventHandler();
+    public delegate void _DLorviroxusbEvents_DevPartnerByeEventHandler();
+    public delegate void _DLorviroxusbEvents_DevRecStatusEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevPickupEventHandler();
+    public delegate void _DLorviroxusbEvents_DevTransferEventHandler();
+    public delegate void _DLorviroxusbEvents_DevRedialEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevDTMFReceiverEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevDNDEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevErrorCodeEventHandler(short a, string b);
+    public delegate void _DLorviroxusbEvents_DevMissedCallEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevCallidEventHandler(string a);
+    public delegate void _DLorviroxusbEvents_DevBellCntEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevCallCodecEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevMicMuteEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevHoldEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevVolumeEventHandler(short a, short b);
+    public delegate void _DLorviroxusbEvents_DevRejectCallEventHandler();
+    public delegate void _DLorviroxusbEvents_DevCallForwardEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevCallStateEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevFTPInfoEventHandler(short a, string b, string c);
+    public delegate void _DLorviroxusbEvents_DevPickupDisableEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevRecPathEventHandler(short a, string b);
+    public delegate void _DLorviroxusbEvents_DevUpdateFWEventHandler(short a);
+    public delegate void _DLorviroxusbEvents_DevAbandOnCallEventHandler(short a);
+    /// <summary>
+    /// The events a caller subscribes to with += and -=. The attribute names the provider that the
+    /// runtime creates for a caller and hands the control to.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DLorviroxusbEvents), typeof(_DLorviroxusbEvents_EventProvider))]
+    public interface _DLorviroxusbEvents_Event
+    {
+        event _DLorviroxusbEvents_DevKeyPadUseEventHandler DevKeyPadUse;
+        event _DLorviroxusbEvents_DevSelectCodecEventHandler DevSelectCodec;
+        event _DLorviroxusbEvents_DevLtnEventHandler DevLtn;
+        event _DLorviroxusbEvents_DevCallARSEventHandler DevCallARS;
+        event _DLorviroxusbEvents_DevConnectEventHandler DevConnect;
+        event _DLorviroxusbEvents_DevHookEventHandler DevHook;
+        event _DLorviroxusbEvents_DevRecCodecEventHandler DevRecCodec;
+        event _DLorviroxusbEvents_DevInputEventHandler DevInput;
+        event _DLorviroxusbEvents_DevCidDataEventHandler DevCidData;
+        event _DLorviroxusbEvents_DevBellEventHandler DevBell;
+        event _DLorviroxusbEvents_DevRecStartEndEventHandler DevRecStartEnd;
+        event _DLorviroxusbEvents_DevCallTryEventHandler DevCallTry;
+        event _DLorviroxusbEvents_DevCallConnectedEventHandler DevCallConnected;
+        event _DLorviroxusbEvents_DevPartnerByeEventHandler DevPartnerBye;
+        event _DLorviroxusbEvents_DevRecStatusEventHandler DevRecStatus;
+        event _DLorviroxusbEvents_DevPickupEventHandler DevPickup;
+        event _DLorviroxusbEvents_DevTransferEventHandler DevTransfer;
+        event _DLorviroxusbEvents_DevRedialEventHandler DevRedial;
+        event _DLorviroxusbEvents_DevDTMFReceiverEventHandler DevDTMFReceiver;
+        event _DLorviroxusbEvents_DevDNDEventHandler DevDND;
+        event _DLorviroxusbEvents_DevErrorCodeEventHandler DevErrorCode;
+        event _DLorviroxusbEvents_DevMissedCallEventHandler DevMissedCall;
+        event _DLorviroxusbEvents_DevCallidEventHandler DevCallid;
+        event _DLorviroxusbEvents_DevBellCntEventHandler DevBellCnt;
+        event _DLorviroxusbEvents_DevCallCodecEventHandler DevCallCodec;
+        event _DLorviroxusbEvents_DevMicMuteEventHandler DevMicMute;
+        event _DLorviroxusbEvents_DevHoldEventHandler DevHold;
+        event _DLorviroxusbEvents_DevVolumeEventHandler DevVolume;
+        event _DLorviroxusbEvents_DevRejectCallEventHandler DevRejectCall;
+        event _DLorviroxusbEvents_DevCallForwardEventHandler DevCallForward;
+        event _DLorviroxusbEvents_DevCallStateEventHandler DevCallState;
+        event _DLorviroxusbEvents_DevFTPInfoEventHandler DevFTPInfo;
+        event _DLorviroxusbEvents_DevPickupDisableEventHandler DevPickupDisable;
+        event _DLorviroxusbEvents_DevRecPathEventHandler DevRecPath;
+        event _DLorviroxusbEvents_DevUpdateFWEventHandler DevUpdateFW;
+        event _DLorviroxusbEvents_DevAbandOnCallEventHandler DevAbandOnCall;
+    }
 }
