@@ -45,7 +45,7 @@ namespace RennoRel.Stubs
         /// </summary>
         public void Raise(Action<_DLorviroxusbEvents> fire)
         {
-            foreach (_DLorviroxusbEvents sink in new List<_DLorviroxusbEvents>(sinks.Values))
+            foreach (_DLorviroxusbEvents sink in sinks.Values)
             {
                 fire(sink);
             }
