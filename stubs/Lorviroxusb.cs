@@ -41,11 +41,11 @@ namespace RennoRel.Stubs
 
         /// <summary>
         /// What the device does when something happens on its line: fires the event on every
-        /// advised sink.
+        /// sink advised when it starts, so that a handler may subscribe or unsubscribe meanwhile.
         /// </summary>
         public void Raise(Action<_DLorviroxusbEvents> fire)
         {
-            foreach (_DLorviroxusbEvents sink in sinks.Values)
+            foreach (_DLorviroxusbEvents sink in new List<_DLorviroxusbEvents>(sinks.Values))
             {
                 fire(sink);
             }

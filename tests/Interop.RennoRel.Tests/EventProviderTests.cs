@@ -51,6 +51,18 @@ public class EventProviderTests
     }
 
     [Fact]
+    public void A_handler_may_subscribe_to_another_event_while_an_event_is_raised()
+    {
+        var events = Provider(control);
+        events.DevBell += a => events.DevBellCnt += BellCount;
+
+        control.Raise(sink => sink.DevBell(1));
+        control.Raise(sink => sink.DevBellCnt(2));
+
+        Assert.Equal(new[] { "count 2" }, received);
+    }
+
+    [Fact]
     public void Removing_a_handler_stops_it_and_leaves_the_other_handler_of_that_event()
     {
         var events = Provider(control);
