@@ -36,7 +36,7 @@ namespace RennoRel
 			// Init from the start.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// The list is created only here, after a connection point was found. This keeps the
 			// rule that m_ConnectionPoint and m_aEventSinkHelpers are either both set or both
 			// null.
